@@ -1,13 +1,32 @@
 namespace GenerateGUID.Tests
 {
+    using System;
     using System.Windows.Forms;
     using Xunit;
 
     /// <summary>
-    /// Clicks the real form's button and reads its text box
+    /// Starts the program, and clicks the real form's button and reads its text box
     /// </summary>
     public class GUIDGeneratorTests
     {
+        [Fact]
+        public void StartOpensTheGUIDGeneratorWindow()
+        {
+            Form opened = null;
+            EventHandler onIdle = null;
+            onIdle = (sender, e) =>
+            {
+                Application.Idle -= onIdle;
+                opened = Application.OpenForms[0];
+                Application.Exit();
+            };
+            Application.Idle += onIdle;
+
+            Program.Main();
+
+            Assert.IsType<GUIDGenerator>(opened);
+        }
+
         [Fact]
         public void EachClickShowsANewUpperCaseGuid()
         {
